@@ -1,0 +1,163 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Text;
+
+namespace Lormebex.Printing
+{
+	/// <summary>
+	/// The printed report: text in fonts, line breaks and hanging indents, laid out on printer
+	/// pages. Words wrap at ordinary spaces only, so "\u00A0" keeps words together.
+	/// </summary>
+	public class Render
+	{
+		public static Font DefaultFont = new Font(FontFamily.GenericSansSerif, 10F);
+		public static Font DefaultBoldFont = new Font(FontFamily.GenericSansSerif, 10F, FontStyle.Bold);
+		public static Font DefaultUnderlineFont = new Font(FontFamily.GenericSansSerif, 10F, FontStyle.Underline);
+
+		private enum Kind { Text, NewLine, SetMargin, ResetMargin }
+
+		private class Item
+		{
+			public Kind Kind;
+			public string Text;
+			public Font Font;
+		}
+
+		private class Piece
+		{
+			public string Text;
+			public Font Font;
+			public float X;
+		}
+
+		private class Line
+		{
+			public List<Piece> Pieces = new List<Piece>();
+			public float Height;
+		}
+
+		private List<Item> items = new List<Item>();
+		private StringBuilder text = new StringBuilder();
+		private Font font = DefaultFont;
+		private List<Line> lines;
+		private int nextLine;
+
+		public void Write(string s)
+		{
+			items.Add(new Item { Kind = Kind.Text, Text = s, Font = font });
+			text.Append(s);
+		}
+
+		public void NewLine()
+		{
+			items.Add(new Item { Kind = Kind.NewLine, Font = font });
+			text.AppendLine();
+		}
+
+		/// <summary>
+		/// The font of what follows.
+		/// </summary>
+		public void Font(Font f)
+		{
+			font = f;
+		}
+
+		/// <summary>
+		/// The following lines start where the text now stands.
+		/// </summary>
+		public void SetMargin()
+		{
+			items.Add(new Item { Kind = Kind.SetMargin });
+		}
+
+		/// <summary>
+		/// The following lines start at the page margin again.
+		/// </summary>
+		public void ResetMargin()
+		{
+			items.Add(new Item { Kind = Kind.ResetMargin });
+		}
+
+		public override string ToString()
+		{
+			return text.ToString();
+		}
+
+		/// <summary>
+		/// Draws the next page into the bounds; true when more pages follow.
+		/// </summary>
+		public bool PrintPage(Graphics g, Rectangle bounds)
+		{
+			if (lines == null || nextLine >= lines.Count)
+			{
+				lines = Layout(g, bounds.Left, bounds.Right);
+				nextLine = 0;
+			}
+			float y = bounds.Top;
+			bool first = true;
+			while (nextLine < lines.Count)
+			{
+				Line line = lines[nextLine];
+				if (!first && y + line.Height > bounds.Bottom)
+					return true;
+				foreach (Piece p in line.Pieces)
+					g.DrawString(p.Text, p.Font, Brushes.Black, p.X, y, StringFormat.GenericTypographic);
+				y += line.Height;
+				first = false;
+				nextLine++;
+			}
+			return false;
+		}
+
+		private List<Line> Layout(Graphics g, float left, float right)
+		{
+			StringFormat format = (StringFormat)StringFormat.GenericTypographic.Clone();
+			format.FormatFlags |= StringFormatFlags.MeasureTrailingSpaces;
+			List<Line> result = new List<Line>();
+			Line line = new Line();
+			float margin = left, x = left;
+			foreach (Item item in items)
+			{
+				switch (item.Kind)
+				{
+					case Kind.SetMargin:
+						margin = x;
+						break;
+					case Kind.ResetMargin:
+						margin = left;
+						if (line.Pieces.Count == 0) x = left;
+						break;
+					case Kind.NewLine:
+						line.Height = Math.Max(line.Height, item.Font.GetHeight(g));
+						result.Add(line);
+						line = new Line();
+						x = margin;
+						break;
+					case Kind.Text:
+						// Each piece is a word with the space that follows it.
+						string[] words = item.Text.Split(' ');
+						for (int i = 0; i < words.Length; i++)
+						{
+							string w = i < words.Length - 1 ? words[i] + " " : words[i];
+							if (w.Length == 0) continue;
+							float width = g.MeasureString(w, item.Font, PointF.Empty, format).Width;
+							if (x + width > right && line.Pieces.Count > 0 && x > margin)
+							{
+								result.Add(line);
+								line = new Line();
+								x = margin;
+							}
+							line.Pieces.Add(new Piece { Text = w, Font = item.Font, X = x });
+							line.Height = Math.Max(line.Height, item.Font.GetHeight(g));
+							x += width;
+						}
+						break;
+				}
+			}
+			if (line.Pieces.Count > 0)
+				result.Add(line);
+			return result;
+		}
+	}
+}
