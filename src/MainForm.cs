@@ -24,6 +24,13 @@ namespace Lormebex
 		public MainForm()
 		{
 			InitializeComponent();
+			// Mono's preview has a ToolBar whose first button, print, does not print: it prints here.
+			foreach (Control c in podglad.Controls)
+			{
+				ToolBar pasek = c as ToolBar;
+				if (pasek != null)
+					pasek.ButtonClick += (s, e) => { if (e.Button == pasek.Buttons[0]) { Dokument.PrintController = new StandardPrintController(); Dokument.Print(); } };
+			}
 
 			Module = new Ciaza10Module();
 			((IDataControl)Module.Control).ConnectData(Module.Data);
@@ -130,13 +137,13 @@ namespace Lormebex
 			this.Strony.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
 			this.Strony.Location = new System.Drawing.Point(0, 0);
 			this.Strony.Name = "Strony";
-			this.Strony.Size = new System.Drawing.Size(680, 620);
+			this.Strony.Size = new System.Drawing.Size(800, 620);
 			this.Strony.TabIndex = 0;
 			// 
 			// Drukuj
 			// 
 			this.Drukuj.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-			this.Drukuj.Location = new System.Drawing.Point(592, 628);
+			this.Drukuj.Location = new System.Drawing.Point(712, 628);
 			this.Drukuj.Name = "Drukuj";
 			this.Drukuj.Size = new System.Drawing.Size(80, 24);
 			this.Drukuj.TabIndex = 1;
@@ -149,12 +156,13 @@ namespace Lormebex
 			// 
 			// podglad
 			// 
+			this.podglad.ClientSize = new System.Drawing.Size(760, 620);
 			this.podglad.Document = this.Dokument;
 			this.podglad.Name = "podglad";
 			// 
 			// MainForm
 			// 
-			this.ClientSize = new System.Drawing.Size(680, 660);
+			this.ClientSize = new System.Drawing.Size(800, 660);
 			this.Controls.Add(this.Strony);
 			this.Controls.Add(this.Drukuj);
 			this.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(238)));

@@ -85,21 +85,25 @@ namespace Lormebex.Printing
 		}
 
 		/// <summary>
-		/// Draws the next page into the bounds; true when more pages follow.
+		/// Draws the next page into the bounds, given in hundredths of an inch; true when more
+		/// pages follow. The page is drawn in points, in which Mono's printer draws text as
+		/// MeasureString measures it.
 		/// </summary>
 		public bool PrintPage(Graphics g, Rectangle bounds)
 		{
+			g.PageUnit = GraphicsUnit.Point;
+			float left = bounds.Left * 0.72F, right = bounds.Right * 0.72F, bottom = bounds.Bottom * 0.72F;
 			if (lines == null || nextLine >= lines.Count)
 			{
-				lines = Layout(g, bounds.Left, bounds.Right);
+				lines = Layout(g, left, right);
 				nextLine = 0;
 			}
-			float y = bounds.Top;
+			float y = bounds.Top * 0.72F;
 			bool first = true;
 			while (nextLine < lines.Count)
 			{
 				Line line = lines[nextLine];
-				if (!first && y + line.Height > bounds.Bottom)
+				if (!first && y + line.Height > bottom)
 					return true;
 				foreach (Piece p in line.Pieces)
 					g.DrawString(p.Text, p.Font, Brushes.Black, p.X, y, StringFormat.GenericTypographic);
@@ -129,7 +133,7 @@ namespace Lormebex.Printing
 						if (line.Pieces.Count == 0) x = left;
 						break;
 					case Kind.NewLine:
-						line.Height = Math.Max(line.Height, item.Font.GetHeight(g));
+						line.Height = Math.Max(line.Height, g.MeasureString(" ", item.Font, PointF.Empty, format).Height);
 						result.Add(line);
 						line = new Line();
 						x = margin;
@@ -141,16 +145,16 @@ namespace Lormebex.Printing
 						{
 							string w = i < words.Length - 1 ? words[i] + " " : words[i];
 							if (w.Length == 0) continue;
-							float width = g.MeasureString(w, item.Font, PointF.Empty, format).Width;
-							if (x + width > right && line.Pieces.Count > 0 && x > margin)
+							SizeF size = g.MeasureString(w, item.Font, PointF.Empty, format);
+							if (x + size.Width > right && line.Pieces.Count > 0 && x > margin)
 							{
 								result.Add(line);
 								line = new Line();
 								x = margin;
 							}
 							line.Pieces.Add(new Piece { Text = w, Font = item.Font, X = x });
-							line.Height = Math.Max(line.Height, item.Font.GetHeight(g));
-							x += width;
+							line.Height = Math.Max(line.Height, size.Height);
+							x += size.Width;
 						}
 						break;
 				}
