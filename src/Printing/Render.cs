@@ -28,7 +28,7 @@ namespace Lormebex.Printing
 		{
 			public string Text;
 			public Font Font;
-			public float X;
+			public float X, Width, Height;
 		}
 
 		private class Line
@@ -120,9 +120,36 @@ namespace Lormebex.Printing
 			format.FormatFlags |= StringFormatFlags.MeasureTrailingSpaces;
 			List<Line> result = new List<Line>();
 			Line line = new Line();
+			List<Piece> word = new List<Piece>();
 			float margin = left, x = left;
+
+			// Places what was written since the last ordinary space, on a new line when it does
+			// not fit on this one.
+			void Place()
+			{
+				float width = 0;
+				foreach (Piece p in word)
+					width += p.Width;
+				if (x + width > right && line.Pieces.Count > 0 && x > margin)
+				{
+					result.Add(line);
+					line = new Line();
+					x = margin;
+				}
+				foreach (Piece p in word)
+				{
+					p.X = x;
+					x += p.Width;
+					line.Pieces.Add(p);
+					line.Height = Math.Max(line.Height, p.Height);
+				}
+				word.Clear();
+			}
+
 			foreach (Item item in items)
 			{
+				if (item.Kind != Kind.Text)
+					Place();
 				switch (item.Kind)
 				{
 					case Kind.SetMargin:
@@ -139,26 +166,20 @@ namespace Lormebex.Printing
 						x = margin;
 						break;
 					case Kind.Text:
-						// Each piece is a word with the space that follows it.
-						string[] words = item.Text.Split(' ');
-						for (int i = 0; i < words.Length; i++)
+						string[] parts = item.Text.Split(' ');
+						for (int i = 0; i < parts.Length; i++)
 						{
-							string w = i < words.Length - 1 ? words[i] + " " : words[i];
+							string w = i < parts.Length - 1 ? parts[i] + " " : parts[i];
 							if (w.Length == 0) continue;
 							SizeF size = g.MeasureString(w, item.Font, PointF.Empty, format);
-							if (x + size.Width > right && line.Pieces.Count > 0 && x > margin)
-							{
-								result.Add(line);
-								line = new Line();
-								x = margin;
-							}
-							line.Pieces.Add(new Piece { Text = w, Font = item.Font, X = x });
-							line.Height = Math.Max(line.Height, size.Height);
-							x += size.Width;
+							word.Add(new Piece { Text = w, Font = item.Font, Width = size.Width, Height = size.Height });
+							if (w.EndsWith(" "))
+								Place();
 						}
 						break;
 				}
 			}
+			Place();
 			if (line.Pieces.Count > 0)
 				result.Add(line);
 			return result;
