@@ -43,10 +43,18 @@ namespace Lormebex.Printing
 		private List<Line> lines;
 		private int nextLine;
 
+		/// <summary>
+		/// Writes the text; its line breaks (from the multiline boxes) start new lines.
+		/// </summary>
 		public void Write(string s)
 		{
-			items.Add(new Item { Kind = Kind.Text, Text = s, Font = font });
-			text.Append(s);
+			string[] parts = s.Replace("\r\n", "\n").Split('\n');
+			for (int i = 0; i < parts.Length; i++)
+			{
+				if (i > 0) NewLine();
+				items.Add(new Item { Kind = Kind.Text, Text = parts[i], Font = font });
+				text.Append(parts[i]);
+			}
 		}
 
 		public void NewLine()

@@ -146,6 +146,9 @@ namespace Lormebex.Tests
 			Assert.True(Pages(lines, wide) > 2);
 			Assert.Equal(Pages(lines, wide), Pages(lines, wide));
 			Assert.StartsWith("linia" + Environment.NewLine + "linia", lines.ToString());
+			Render typed = new Render();
+			typed.Write("Wnioski:\r\nkontrola");
+			Assert.Equal("Wnioski:" + Environment.NewLine + "kontrola", typed.ToString());
 		}
 	}
 }
