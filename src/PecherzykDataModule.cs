@@ -217,7 +217,8 @@ namespace Lormebex.Ciaza.Ciaza10
                         }
                         if (!tmp5.Equals(""))
                         {
-                            tmp5.Substring(0, tmp5.Length - 2);
+                            tmp5 = tmp5.Substring(0, tmp5.Length - 2);
+                            render.Write(tmp5 + " ");
                         }
                     }
                     // This is written even when no table is selected; the hashtable is then empty.

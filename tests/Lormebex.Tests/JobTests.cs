@@ -235,7 +235,7 @@ namespace Lormebex.Tests
 				"1.Pęcherzyk ciążowy: widoczny",
 				"Kształt pęcherzyka: prawidłowy",
 				"Położenie prawidłowe.",
-				"Srednicy pęcherzyka: 10" + nb + "mm. Wiek ciążowy na podstawie średnicy pęcherzyka: Hellman 5+0 tyg.",
+				"Srednicy pęcherzyka: 10" + nb + "mm. Wiek ciążowy na podstawie średnicy pęcherzyka: 5.0 tyg. Hellman 5+0 tyg.",
 				"Zarys ściany pęcherzyka: nieprawidłowy - pogrubiały.",
 				"Zarodek: Echo zarodka: CRL = 20" + nb + "mm: Robinson 1975 8+3 tyg., Akcja serca (FHR): obecna - 150 uderzeń/min. ",
 				"Statystyczny termin porodu wg CRL: " + Exam.AddDays(221).ToShortDateString(),
