@@ -210,7 +210,7 @@ namespace Lormebex.Ciaza.Ciaza10
 				Page3 page3 = (Page3) control;
 				GetChildData(PECHERZYKI_KEY, page3, page3.PecherzykSelector);
 				this[LICZBA_JAM_OWODNI_KEY] = (int) page3.JamyOwodni.Value;
-				this[LICZBA_KOSMOWEK_KEY] = (int) page3.Ksomowki.Value;
+				this[LICZBA_KOSMOWEK_KEY] = (int) page3.Kosmowki.Value;
 				// CIAZA_MNOGA decides the plural headings and the embryo count in the printout, so
 				// it must be stored together with the sac list.
 				this[CIAZA_MNOGA] = page3.CiazaMnoga;
@@ -277,7 +277,7 @@ namespace Lormebex.Ciaza.Ciaza10
 				Page3 page3 = (Page3) control;
 				SetChildData(PECHERZYKI_KEY, page3, page3.PecherzykSelector);
 				page3.JamyOwodni.Value = GetInt(LICZBA_JAM_OWODNI_KEY);
-				page3.Ksomowki.Value = GetInt(LICZBA_KOSMOWEK_KEY);
+				page3.Kosmowki.Value = GetInt(LICZBA_KOSMOWEK_KEY);
 				SetRadioData(LAMBDA_KEY, page3.LambdaPanel);
 			}			
 			if (control is GPage3)

@@ -45,7 +45,7 @@ namespace Lormebex.Ciaza.Ciaza10
         private Label label7;
         public NumericUpDown JamyOwodni;
         private Label label8;
-        public NumericUpDown Ksomowki;
+        public NumericUpDown Kosmowki;
         public Panel LambdaPanel;
         public RadioButton radioButton9;
         public RadioButton radioButton10;
@@ -74,7 +74,7 @@ namespace Lormebex.Ciaza.Ciaza10
                 PecherzykSelector.AllowAddrRemove = value;
                 ZarodekSelector.AllowAddrRemove = value;
                 JamyOwodni.Enabled = value;
-                Ksomowki.Enabled = value;
+                Kosmowki.Enabled = value;
                 LambdaPanel.Enabled = value;
             }
         }
@@ -130,7 +130,7 @@ namespace Lormebex.Ciaza.Ciaza10
             this.label7 = new System.Windows.Forms.Label();
             this.JamyOwodni = new System.Windows.Forms.NumericUpDown();
             this.label8 = new System.Windows.Forms.Label();
-            this.Ksomowki = new System.Windows.Forms.NumericUpDown();
+            this.Kosmowki = new System.Windows.Forms.NumericUpDown();
             this.LambdaPanel = new System.Windows.Forms.Panel();
             this.radioButton9 = new System.Windows.Forms.RadioButton();
             this.radioButton10 = new System.Windows.Forms.RadioButton();
@@ -147,7 +147,7 @@ namespace Lormebex.Ciaza.Ciaza10
             this.GSPanel.SuspendLayout();
             this.ZarysGroup.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.JamyOwodni)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.Ksomowki)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Kosmowki)).BeginInit();
             this.LambdaPanel.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -455,16 +455,16 @@ namespace Lormebex.Ciaza.Ciaza10
             this.label8.TabIndex = 18;
             this.label8.Text = "liczba kosmówek";
             // 
-            // Ksomowki
+            // Kosmowki
             // 
-            this.Ksomowki.Enabled = false;
-            this.Ksomowki.Location = new System.Drawing.Point(274, 284);
-            this.Ksomowki.Maximum = new decimal(new int[] {5, 0, 0, 0});
-            this.Ksomowki.Minimum = new decimal(new int[] {1, 0, 0, 0});
-            this.Ksomowki.Name = "Ksomowki";
-            this.Ksomowki.Size = new System.Drawing.Size(40, 20);
-            this.Ksomowki.TabIndex = 19;
-            this.Ksomowki.Value = new decimal(new int[] {1, 0, 0, 0});
+            this.Kosmowki.Enabled = false;
+            this.Kosmowki.Location = new System.Drawing.Point(274, 284);
+            this.Kosmowki.Maximum = new decimal(new int[] {5, 0, 0, 0});
+            this.Kosmowki.Minimum = new decimal(new int[] {1, 0, 0, 0});
+            this.Kosmowki.Name = "Kosmowki";
+            this.Kosmowki.Size = new System.Drawing.Size(40, 20);
+            this.Kosmowki.TabIndex = 19;
+            this.Kosmowki.Value = new decimal(new int[] {1, 0, 0, 0});
             // 
             // LambdaPanel
             // 
@@ -567,7 +567,7 @@ namespace Lormebex.Ciaza.Ciaza10
             this.Controls.Add(this.label7);
             this.Controls.Add(this.JamyOwodni);
             this.Controls.Add(this.label8);
-            this.Controls.Add(this.Ksomowki);
+            this.Controls.Add(this.Kosmowki);
             this.Controls.Add(this.LambdaPanel);
             this.Controls.Add(this.ZarodekSelector);
             this.Controls.Add(this.Zarodek);
@@ -585,7 +585,7 @@ namespace Lormebex.Ciaza.Ciaza10
             this.GSPanel.ResumeLayout(false);
             this.ZarysGroup.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.JamyOwodni)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.Ksomowki)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Kosmowki)).EndInit();
             this.LambdaPanel.ResumeLayout(false);
             this.ResumeLayout(false);
             this.PerformLayout();
