@@ -140,27 +140,24 @@ namespace Lormebex.Ciaza.Ciaza10
         public override Render FillRender(Render render)
         {
             render.Write("Pęcherzyk ciążowy: ");
-            int tmp = GetInt(POLOZENIE_KEY);
-            render.Write(Lormebex.Strings.GetString(tmp, Lormebex.Strings.Ciaza10.POLOZENIE));
-            string comm = GetString(POLOZENIE_KOMENTARZ_KEY);
-            if (!Empty(comm)) render.Write(". " + comm);
+            int polozenie = GetInt(POLOZENIE_KEY);
+            render.Write(Lormebex.Strings.GetString(polozenie, Lormebex.Strings.Ciaza10.POLOZENIE));
+            string komentarzPolozenie = GetString(POLOZENIE_KOMENTARZ_KEY);
+            if (!Empty(komentarzPolozenie)) render.Write(". " + komentarzPolozenie);
             render.NewLine();
 
             // The shape, second position, diameter, wall and embryo lines are written only when
             // the first position is 1. For any other position, only the position line and the
             // general comment appear.
-            if (tmp == 1)
+            if (polozenie == 1)
             {
                 render.Write("Kształt pęcherzyka: ");
-                int tmp2 = GetInt(KSZTALT_KEY);
-                render.Write(Lormebex.Strings.GetString(tmp2, Lormebex.Strings.Ciaza10.KSZTALT));
-                string comm2 = GetString(KSZTALT_KOMENTARZ_KEY);
-                if (!Empty(comm2)) render.Write(". " + comm2);
+                render.Write(Lormebex.Strings.GetString(GetInt(KSZTALT_KEY), Lormebex.Strings.Ciaza10.KSZTALT));
+                string komentarzKsztalt = GetString(KSZTALT_KOMENTARZ_KEY);
+                if (!Empty(komentarzKsztalt)) render.Write(". " + komentarzKsztalt);
                 render.NewLine();
 
-                string comm3;
-                int tmp3 = GetInt(POLOZENIE2_KEY);
-                switch (tmp3)
+                switch (GetInt(POLOZENIE2_KEY))
                 {
                 case 1: render.Write("Położenie prawidłowe."); break;
                 case 2: 
@@ -179,8 +176,8 @@ namespace Lormebex.Ciaza.Ciaza10
                 // underline would carry into the comment and later lines. Values other than 1 and
                 // 2 write no position text, but the comment is still written.
                 render.Font(Render.DefaultFont);
-                comm3 = GetString(POLOZENIE2_KOMENTARZ_KEY);
-                if (!Empty(comm3)) render.Write(comm3);
+                string komentarzPolozenie2 = GetString(POLOZENIE2_KOMENTARZ_KEY);
+                if (!Empty(komentarzPolozenie2)) render.Write(komentarzPolozenie2);
                 render.NewLine();
 
                 // A diameter of 0 is the initial value and stands for "not measured", so the whole
@@ -190,13 +187,12 @@ namespace Lormebex.Ciaza.Ciaza10
                     // InvariantCulture always prints a dot as the decimal separator, whatever the
                     // Windows locale. The non-breaking space keeps the number and "mm" on one
                     // line.
-                    string tmp4 = GetDouble(BPD_KEY).ToString(CultureInfo.InvariantCulture) + "\u00A0mm. ";
-                    render.Write("Srednicy pęcherzyka: " + tmp4);
+                    render.Write("Srednicy pęcherzyka: " + GetDouble(BPD_KEY).ToString(CultureInfo.InvariantCulture) + "\u00A0mm. ");
 
-                    string tmp5 = "";
-                    int tmp6 = GetInt(GA_GS_CHECK);
-                    Hashtable hashTabel = new Hashtable();
-                    if ((tmp6 != 0))
+                    string wiekGs = "";
+                    int gsCheck = GetInt(GA_GS_CHECK);
+                    Hashtable tabele = new Hashtable();
+                    if (gsCheck != 0)
                     {
                         render.Write("Wiek ciążowy na podstawie średnicy pęcherzyka: ");
                         ArrayList arr = FunHelp.ObliczGS_NEW2014(GetDouble(BPD_KEY));
@@ -206,24 +202,23 @@ namespace Lormebex.Ciaza.Ciaza10
                             // example, mask 5 (binary 101) selects entries 0 and 2. Entries are
                             // visited from the highest index down.
                             int iMask = Convert.ToInt32(Math.Pow(2, i));
-                            if ((tmp6 | iMask) == tmp6)
+                            if ((gsCheck | iMask) == gsCheck)
                             {
                                 string[] result = FunHelp.splitBiometry(arr[i].ToString());
-                                tmp5 += FunHelp.appendWeeks(result[3]) + ", ";
+                                wiekGs += FunHelp.appendWeeks(result[3]) + ", ";
                                 // Hashtable.Add throws if two selected entries give the same
                                 // result[0].
-                                hashTabel.Add(result[0], FunHelp.appendWeeks(result[1]));
+                                tabele.Add(result[0], FunHelp.appendWeeks(result[1]));
                             }
                         }
-                        if (!tmp5.Equals(""))
+                        if (!wiekGs.Equals(""))
                         {
-                            tmp5 = tmp5.Substring(0, tmp5.Length - 2);
-                            render.Write(tmp5 + " ");
+                            wiekGs = wiekGs.Substring(0, wiekGs.Length - 2);
+                            render.Write(wiekGs + " ");
                         }
                     }
                     // This is written even when no table is selected; the hashtable is then empty.
-                    string zaresGs = FunHelp.zakresTabelBio2String(hashTabel);
-                    render.Write(zaresGs);
+                    render.Write(FunHelp.zakresTabelBio2String(tabele));
                     render.NewLine();
 
                 }
@@ -267,10 +262,10 @@ namespace Lormebex.Ciaza.Ciaza10
             }
 
             // The general comment is written whatever the position value is.
-            string comm4 = GetString(KOMENTARZ_KEY);
-            if (!Empty(comm4)) 
+            string komentarz = GetString(KOMENTARZ_KEY);
+            if (!Empty(komentarz)) 
             {   
-                render.Write(comm4); 
+                render.Write(komentarz); 
                 render.NewLine(); 
             }
 
