@@ -43,7 +43,7 @@ namespace Lormebex.Ciaza.Ciaza10
 			this.Page3.Zarodek.checkBox23.CheckedChanged +=new EventHandler(CRL_TextChanged);
 			this.Page1.WiekCiazowy.TextChanged +=new EventHandler(CRL_TextChanged);
 
-			((Lormebex.Common.Page1)this.Page1).groupBoxOpcjeBadania.Visible=true;
+			this.Page1.groupBoxOpcjeBadania.Visible=true;
 
 			this.Page2.PodwojnaRadio.CheckedChanged+=new EventHandler(PodwojnaRadio_CheckedChanged);
 		}
@@ -79,7 +79,6 @@ namespace Lormebex.Ciaza.Ciaza10
 		{
 			Lormebex.Common.ItemSelector ciala = this.Page3.PecherzykSelector;
 			this.Page3.CiazaMnoga = ciazaMnoga;
-			int temp=(int)ciala.CurrentItem;
 			// Outside multiple pregnancy, the last item is removed again and again until one sac
 			// remains; the loop does not run when ciazaMnoga is true.
 			while(ciala.MaxItems>1 && !ciazaMnoga) 
@@ -125,7 +124,7 @@ namespace Lormebex.Ciaza.Ciaza10
 			// The multiple-pregnancy box follows the stored sac count, and single mode then trims
 			// any extra sacs and embryos.
 			Page1.checkBoxCiazaMnoga.Checked = this.Page3.PecherzykSelector.MaxItems>1;
-			Page1_setMultiplikators((this.Page3.PecherzykSelector.MaxItems>1));
+			Page1_setMultiplikators(this.Page3.PecherzykSelector.MaxItems>1);
 
 			this.Page2.MiesniakSelector.Connect(this.Page2.Miesniak,
 				typeof(MiesniakDataModule), data, 
@@ -190,18 +189,17 @@ namespace Lormebex.Ciaza.Ciaza10
 		{
 			FunHelp.textChanged(Page3.Zarodek.CRLPanel,FunHelp.ObliczCRL_NEW2014(Page3.Zarodek.CRL.DoubleValue), Page3.toolTip1);
 			Point suma = FunHelp.sumaWeek(Page3.Zarodek.CRLPanel);
-			int suma_=suma.X;
 			// A non-positive sum from the panel means no usable age was found, so the due date
 			// field is cleared instead of showing the plain 280-day date.
-			if(suma_<=0) Page3.Zarodek.TerminCRL.Text="";
+			if(suma.X<=0) Page3.Zarodek.TerminCRL.Text="";
 			else
 			{
-				DateTime termin=((Lormebex.Common.Page1)Page1).Opis.DataBadania.Value;
+				DateTime termin=Page1.Opis.DataBadania.Value;
 				termin=termin.AddDays(280);
 				// The due date is the exam date plus 280 days, minus the gestational age as the
 				// quotient suma.X / suma.Y in days. For example, an exam on a given day with suma
 				// = (56, 1) gives a date 224 days later.
-				Page3.Zarodek.TerminCRL.Text=termin.AddDays(-suma_/suma.Y).ToShortDateString();
+				Page3.Zarodek.TerminCRL.Text=termin.AddDays(-suma.X/suma.Y).ToShortDateString();
 			}
 		}
 	}
