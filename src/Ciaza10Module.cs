@@ -15,9 +15,8 @@ namespace Lormebex.Ciaza.Ciaza10
 		public override void SetProperty(string propName, object val)
 		{
 			base.SetProperty(propName,val);
-			// Only history tables are handled here; the bool test is redundant, since a bool
-			// cannot also be a Hashtable.
-			if(!(val is bool)&&val is Hashtable)
+			// Only history tables are handled here.
+			if(val is Hashtable)
 			{
 				Hashtable ht=(Hashtable)val;
 				// szukaj maksymalnej wartosci
@@ -54,27 +53,26 @@ namespace Lormebex.Ciaza.Ciaza10
 		{
 			DateTime b=p1.Opis.DataBadania.Value;
 			DateTime m=p1.OstatniaMiesiaczka.Value;
-			DateTime bm=b;
 			// A 30-second margin keeps a last-period date equal to the exam time from counting as
 			// later.
-			if(bm<p1.OstatniaMiesiaczka.Value.AddSeconds(-30))
+			if(b<p1.OstatniaMiesiaczka.Value.AddSeconds(-30))
 			{
 				// data ostatniej miesiaczki jest pozniej niz badanie
 				// to jest data BEZ TRANSFERU (naturalnej)!
-				if(p1.OstatniaMiesiaczka.Value.Year!=bm.Year-1)
+				if(p1.OstatniaMiesiaczka.Value.Year!=b.Year-1)
 				{					
 					// zmiania rok na o 1 mniejszy
-					p1.OstatniaMiesiaczka.Value=new DateTime(bm.Year-1,m.Month,Math.Min(m.Day,DateTime.DaysInMonth(bm.Year-1,m.Month)));
+					p1.OstatniaMiesiaczka.Value=new DateTime(b.Year-1,m.Month,Math.Min(m.Day,DateTime.DaysInMonth(b.Year-1,m.Month)));
 					// The transfer date is set to match the corrected last-period date.
 					p1.DataTransferu.Value=p1.OstatniaMiesiaczka.Value;
 				}
 			}
-			else if (bm.Year-1>p1.OstatniaMiesiaczka.Value.Year)
+			else if (b.Year-1>p1.OstatniaMiesiaczka.Value.Year)
 			{
-				if(p1.OstatniaMiesiaczka.Value.Year!=bm.Year-1)
+				if(p1.OstatniaMiesiaczka.Value.Year!=b.Year-1)
 				{					
 					// zmiania rok na o 1 mniejszy
-					p1.OstatniaMiesiaczka.Value=new DateTime(bm.Year-1,m.Month,Math.Min(m.Day,DateTime.DaysInMonth(bm.Year-1,m.Month)));
+					p1.OstatniaMiesiaczka.Value=new DateTime(b.Year-1,m.Month,Math.Min(m.Day,DateTime.DaysInMonth(b.Year-1,m.Month)));
 					p1.DataTransferu.Value=p1.OstatniaMiesiaczka.Value;
 				}
 			}
