@@ -532,9 +532,8 @@ namespace Lormebex.Ciaza.Ciaza10
 			if(!Empty(GetString(JAJNIKR_LOKALIZACJA)))
 				render.Write("lokalizacja - "+GetString(JAJNIKR_LOKALIZACJA)+", ");
 			render.Write("budowa: ");
-			int l_temp = GetInt(JAJNIKR_RADIO);
 			// A radio value other than 1 or 2 prints nothing after "budowa: ".
-			switch(l_temp)
+			switch(GetInt(JAJNIKR_RADIO))
 			{
 				case 1:
 					render.Write("prawidłowa.");
@@ -550,9 +549,8 @@ namespace Lormebex.Ciaza.Ciaza10
 					break;
 			}			
 			
-			int z_temp = GetInt(JAJNIKR_CHECK);
 			// Only the lowest checkbox bit is tested; other bits have no effect on the printout.
-			if((z_temp&1)==1)
+			if((GetInt(JAJNIKR_CHECK)&1)==1)
 			{
 				render.Font(Render.DefaultUnderlineFont);
 				render.Write(" Zmiany");
@@ -569,8 +567,7 @@ namespace Lormebex.Ciaza.Ciaza10
 			if(!Empty(GetString(JAJNIKL_LOKALIZACJA)))
 				render.Write("lokalizacja - "+GetString(JAJNIKL_LOKALIZACJA)+", ");
 			render.Write("budowa: ");
-			l_temp = GetInt(JAJNIKL_RADIO);
-			switch(l_temp)
+			switch(GetInt(JAJNIKL_RADIO))
 			{
 				case 1:
 					render.Write("prawidłowa.");
@@ -586,8 +583,7 @@ namespace Lormebex.Ciaza.Ciaza10
 					break;
 			}			
 			
-			z_temp = GetInt(JAJNIKL_CHECK);
-			if((z_temp&1)==1)
+			if((GetInt(JAJNIKL_CHECK)&1)==1)
 			{
 				render.Font(Render.DefaultUnderlineFont);
 				render.Write(" Zmiany");

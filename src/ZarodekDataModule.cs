@@ -138,8 +138,7 @@ namespace Lormebex.Ciaza.Ciaza10 {
                 // The colon before the table description is written only when at least one table
                 // contributed a value.
                 if (biometries.Count > 0) { render.Write(": ");  }
-                var tab_desc = FunHelp.zakresTabelBio2String(biometries);
-                render.Write(tab_desc);
+                render.Write(FunHelp.zakresTabelBio2String(biometries));
 
 
 
